@@ -243,7 +243,7 @@ namespace DocumentViewer
                     {
                         panelResultOfSearch.Visible = false;
                     });
-                    foundResultsWinSearch = Klassen.Search.WindowsSearch(result, searchOnePath, searchProtocol: true, searchProtocolWithLog: true, useAqsSyntax: false);
+                    foundResultsWinSearch = Klassen.Search.WindowsSearch(result, searchOnePath, topDirectroyOnly: true, showNoMassageBox: true, manualSearch: false);
                     foundResultsWinSearchLength = foundResultsWinSearch.Length;
                     if (foundResultsWinSearch == null || foundResultsWinSearchLength == 0)
                     {
@@ -397,7 +397,7 @@ namespace DocumentViewer
             buttonEnabled(enable: false);
             string[] uebergabeZurSuche = new string[500];
             string clipboard = Clipboard.GetText(TextDataFormat.UnicodeText);
-            Thread thread = new Thread(delegate
+            Thread thread = new Thread((ThreadStart)delegate
             {
                 uebergabeZurSuche = SapImport.nummerSuche(clipboard);
             });
@@ -733,7 +733,7 @@ namespace DocumentViewer
             string[] uebergabeZurSuche = new string[500];
             string searchPath = Settings.Default.filePathSapImport + comboBoxFileSearch.Text;
             string line = "";
-            Thread thread = new Thread(delegate
+            Thread thread = new Thread((ThreadStart)delegate
             {
                 try
                 {
@@ -746,7 +746,7 @@ namespace DocumentViewer
                 {
                     MessageBox.Show("Datei (" + Settings.Default.filePathSapImport + ") konnte nicht gelesen werden.\nBei Fragen oder Problemen wenden Sie sich bitte an Ihren IT- oder EDV - Ansprechpartner!");
                 }
-                uebergabeZurSuche = SapImportFile.nummerSuche(line);
+                uebergabeZurSuche = SapImport.nummerSuche(line);
             });
             thread.Start();
             thread.Join();

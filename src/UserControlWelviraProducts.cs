@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace DocumentViewer
+{
+    public class UserControlWelviraProducts : UserControl
+    {
+    }
+}
