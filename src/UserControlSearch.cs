@@ -88,6 +88,10 @@ namespace DocumentViewer
                     {
                         foundResultsWinSearch = Klassen.Search.WindowsSearch(searchCommand, searchTwoPath, false, false, false);
                     }
+                    else if (Form1.currentTab.Equals(15))
+                    {
+                        foundResultsWinSearch = Klassen.Search.WindowsSearch(searchCommand, Properties.Settings.Default.orderPath, false, false, false);
+                    }
 
                     foundResultsWinSearchLength = foundResultsWinSearch?.Length ?? 0;
 
@@ -241,6 +245,10 @@ namespace DocumentViewer
                 {
                    actSearch = Properties.Settings.Default.showSearchedMsg;
                 }
+                else if (Form1.currentTab.Equals(15))
+                {
+                    actSearch = Properties.Settings.Default.showSearchedMsgOrder;
+                }
                 else
                 {
                     actSearch = Properties.Settings.Default.showSearchedMsgNL;
@@ -281,6 +289,10 @@ namespace DocumentViewer
                 if (Form1.currentTab.Equals(0) || Form1.currentTab.Equals(1))
                 {
                     Properties.Settings.Default.showSearchedMsg = allSearch;
+                }
+                else if (Form1.currentTab.Equals(15))
+                {
+                    Properties.Settings.Default.showSearchedMsgOrder = allSearch;
                 }
                 else
                 {

@@ -86,7 +86,7 @@ namespace DocumentViewer
                         }
                         else
                         {
-                            string[] splittedPath = System.Text.RegularExpressions.Regex.Split(singlePath, @"\\");
+                            string[] splittedPath = System.Text.RegularExpressions.Regex.Split(singlePath, @"[\\/]");
                             if ((splittedPath[splittedPath.Length - 1].Substring(8, 2).ToLower()) == (textBoxLanguage.Text.ToLower()))
                             {
                                 allFilesFiltered.Add(singlePath);

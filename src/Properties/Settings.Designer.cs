@@ -46,6 +46,18 @@ namespace DocumentViewer.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string orderPath {
+            get {
+                return ((string)(this["orderPath"]));
+            }
+            set {
+                this["orderPath"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string manualPath {
             get {
                 return ((string)(this["manualPath"]));
@@ -148,6 +160,18 @@ namespace DocumentViewer.Properties {
             }
             set {
                 this["showSearchedMsgNL"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string showSearchedMsgOrder {
+            get {
+                return ((string)(this["showSearchedMsgOrder"]));
+            }
+            set {
+                this["showSearchedMsgOrder"] = value;
             }
         }
         

@@ -163,7 +163,7 @@ namespace DocumentViewer.Klassen
 
                 if (materialNumber)   //determines if it is an material number (xx.xx.xxx)
                 {
-                    modifiedSearchPath = searchPath + userInput.Substring(0, 2) + "\\" + userInput.Substring(3, 2);
+                    modifiedSearchPath = searchPath + userInput.Substring(0, 2) + Path.DirectorySeparatorChar + userInput.Substring(3, 2);
                     searchString = userInput.Substring(0, 2) + "*" + userInput.Substring(3, userInput.Length - 3);
                 }
                 searchString = "*" + searchString + "*";
@@ -679,7 +679,7 @@ namespace DocumentViewer.Klassen
 
                     for (int i = 0; i < originalFiles.Count; i++)
                     {
-                        String save = folderBrowser.SelectedPath + "\\" + fileNames[i];
+                        String save = folderBrowser.SelectedPath + Path.DirectorySeparatorChar + fileNames[i];
                         File.Copy(originalFiles[i].ToString(), save);
                     }
 

@@ -154,7 +154,7 @@ namespace DocumentViewer
                 {
                     if (text2.ToUpper().EndsWith(".TXT"))
                     {
-                        array = text2.Split('\\');
+                        array = text2.Split('\\', '/');
                         if (int.TryParse(array[array.Length - 1].Substring(0, 2), out var result))
                         {
                             comboBoxFileSearch.Items.Add(array[array.Length - 1]);
