@@ -17,11 +17,6 @@ namespace DocumentViewer.Klassen
             return path.Substring(path.LastIndexOfAny(new[] { '\\', '/' }) + 1);
         }
 
-        private static Match Read(string path)
-        {
-            return infonummerWithLevel.Match(FileName(path));
-        }
-
         /// <summary>
         /// Behält nur die Dateien, deren Name mit dem Gesuchten beginnt (jeder innere * steht für ein Zeichen)
         /// </summary>
@@ -38,8 +33,9 @@ namespace DocumentViewer.Klassen
         {
             return results.Where(path =>
             {
-                Match match = Read(path);
-                return !(match.Success && Regex.IsMatch(FileName(path).Substring(match.Length), @"\d{6}"));
+                string name = FileName(path);
+                Match match = infonummerWithLevel.Match(name);
+                return !(match.Success && Regex.IsMatch(name.Substring(match.Length), @"\d{6}"));
             }).ToArray();
         }
 
@@ -48,19 +44,16 @@ namespace DocumentViewer.Klassen
         /// </summary>
         public static string[] adjustedResults(string[] results)
         {
+            Match[] matches = results.Select(path => infonummerWithLevel.Match(FileName(path))).ToArray();
             Dictionary<string, string> highestLevel = new Dictionary<string, string>();
-            foreach (Match match in results.Select(Read).Where(m => m.Groups[2].Success))
+            foreach (Match match in matches.Where(m => m.Groups[2].Success))
             {
                 if (!highestLevel.TryGetValue(match.Groups[1].Value, out string level) || string.CompareOrdinal(match.Groups[2].Value, level) > 0)
                 {
                     highestLevel[match.Groups[1].Value] = match.Groups[2].Value;
                 }
             }
-            return results.Where(path =>
-            {
-                Match match = Read(path);
-                return !match.Groups[2].Success || match.Groups[2].Value == highestLevel[match.Groups[1].Value];
-            }).ToArray();
+            return results.Where((path, i) => !matches[i].Groups[2].Success || matches[i].Groups[2].Value == highestLevel[matches[i].Groups[1].Value]).ToArray();
         }
     }
 }
