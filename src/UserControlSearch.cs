@@ -393,7 +393,7 @@ namespace DocumentViewer
             {
                 for (int i = 0; i < cbResultOfSearch.Length; i++)
                 {
-                    cbResultOfSearch[i].Checked = true;
+                    cbResultOfSearch[i].Checked = cbResultOfSearch[i].Enabled;
                 }
             }
             else

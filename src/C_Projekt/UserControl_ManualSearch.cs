@@ -302,7 +302,7 @@ namespace DocumentViewer
             if (addFiles)
             {
                 for (int i = 0; i < this.cbResultOfSearch.Length; i++)
-                { this.cbResultOfSearch[i].Checked = true; }
+                { this.cbResultOfSearch[i].Checked = this.cbResultOfSearch[i].Enabled; }
             }
             else
             {

@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -27,6 +28,26 @@ namespace DocumentViewer.Tests
             Assert.Equal(Color.Red, screen.comBoxSearch.BackColor);
             Assert.Equal("Es konnte keine Datei gefunden werden!", Screen.Find<Label>(screen, "labelNotFound").Text);
             Assert.True(Screen.Find<Label>(screen, "labelNotFound").Visible);
+        }
+
+        [Fact]
+        public void SelectAllSelectsOnlyTheListedFilesOnMaterialAndAnleitungen()
+        {
+            Settings.Default.folderPath = Screen.TempFolder("12/34/12.34568_00.tif", "12/34/12.34568_00.pdf");
+            Settings.Default.manualPath = Settings.Default.folderPath + "12" + Path.DirectorySeparatorChar + "34" + Path.DirectorySeparatorChar;
+            Form1.currentTab = 1;
+            foreach (Control screen in new Control[] { Screen.Show(new UserControlSearch()), Screen.Show(new UserControlManualSearch()) })
+            {
+                Screen.Search(screen, "12.34568");
+                CheckBox selectAll = Screen.Find<CheckBox>(screen, "cbSelectAll");
+                selectAll.Checked = true;
+                ArrayList selection = (ArrayList)screen.GetType().GetField("selectedFiles", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
+                Assert.Equal(new[] { "12.34568_00.pdf", "12.34568_00.tif" }, selection.Cast<string>().Select(Path.GetFileName).OrderBy(name => name));
+                Assert.All(selection.Cast<string>(), path => Assert.True(File.Exists(path)));
+
+                selectAll.Checked = false;
+                Assert.Empty(selection);
+            }
         }
 
         [Fact]
