@@ -71,7 +71,7 @@ namespace DocumentViewer
 
                 InitializeComboBox(userInput);
 
-                Thread th = new Thread(() => {
+                Thread th = new Thread(() => { try {
                     userInputForDisplay = userInput;
                     searchOnePath = Properties.Settings.Default.folderPath;
                     searchTwoPath = Properties.Settings.Default.folderPath2;
@@ -135,10 +135,12 @@ namespace DocumentViewer
 
                         if (Properties.Settings.Default.alertMaxResults && lengthBeforeActualSearch > 0)
                         {
-                            DialogMaxResults maxRes = new DialogMaxResults();
-                            maxRes.ShowDialog();
+                            DialogResult maxResResult = DialogResult.OK;
+                            Invoke(new Action(() => {
+                                using (DialogMaxResults maxRes = new DialogMaxResults()) { maxResResult = maxRes.ShowDialog(this); }
+                            }));
 
-                            if (maxRes.DialogResult == DialogResult.Cancel)
+                            if (maxResResult == DialogResult.Cancel)
                             {
                                 Invoke(new Action(() => {
                                     comBoxSearch.Enabled = true;
@@ -186,7 +188,17 @@ namespace DocumentViewer
 
                         Application.UseWaitCursor = false;
                     }));
-                });
+                } catch {
+                    // Fehler im Such-Thread: Suchfeld wieder freigeben, statt die Anwendung zu beenden
+                    if (IsHandleCreated)
+                    {
+                        Invoke(new Action(() => {
+                            comBoxSearch.Enabled = true;
+                            Application.UseWaitCursor = false;
+                            MessageBox.Show("Suche konnte aufgrund eines Fehlers nicht ausgeführt werden (error 11)\nBitte wenden Sie sich an Ihren IT- oder EDV - Ansprechpartner!");
+                        }));
+                    }
+                } });
                 th.Start();
             } catch
             {
@@ -454,6 +466,12 @@ namespace DocumentViewer
 
         public void DeleteResultsButton_Click(object sender, EventArgs e)
         {
+            if (!comBoxSearch.Enabled)
+            {
+                // Search Button is disabled - search is currently running!
+                return;
+            }
+
             DeleteResults();
         }
 

@@ -53,15 +53,16 @@ namespace DocumentViewer
 
                 userInputForDisplay = userInput;
                 InitializeComboBox(userInput);
+                string language = textBoxLanguage.Text;
 
                 Thread searchThread = new Thread(() =>
-                {
+                { try {
                     userInputForDisplay = userInput;
                     this.searchPath = Settings.Default.manualPath;
                     materialNumber = false;
 
                     foundResultsWinSearch = Klassen.Search.WindowsSearch(Klassen.Search.ModifyUserInput(userInput, this.searchPath, out this.materialNumber, out foundPath), this.searchPath, true, false, true);  //suche mit WinAPI anstatt des WinIdx services
-                    int foundResultsWinSearchLength = foundResultsWinSearch.Length;
+                    int foundResultsWinSearchLength = foundResultsWinSearch?.Length ?? 0;
 
                     if (foundResultsWinSearch == null | foundResultsWinSearchLength == 0)
                     {
@@ -80,14 +81,14 @@ namespace DocumentViewer
                     var allFilesFiltered = new System.Collections.Generic.List<string>();
                     foreach (string singlePath in foundResultsWinSearch)
                     {
-                        if (string.IsNullOrEmpty(textBoxLanguage.Text))
+                        if (string.IsNullOrEmpty(language))
                         {
                             allFilesFiltered.Add(singlePath);
                         }
                         else
                         {
                             string[] splittedPath = System.Text.RegularExpressions.Regex.Split(singlePath, @"[\\/]");
-                            if ((splittedPath[splittedPath.Length - 1].Substring(8, 2).ToLower()) == (textBoxLanguage.Text.ToLower()))
+                            if (splittedPath[splittedPath.Length - 1].Length >= 10 && (splittedPath[splittedPath.Length - 1].Substring(8, 2).ToLower()) == (language.ToLower()))
                             {
                                 allFilesFiltered.Add(singlePath);
                             }
@@ -115,10 +116,13 @@ namespace DocumentViewer
 
                     if ((lengthBeforeActualSearch + searchedPathShort.Length + 1) > Settings.Default.maxResults && Settings.Default.alertMaxResults && lengthBeforeActualSearch > 0)
                     {
-                        DialogMaxResults dialogMaxRes = new DialogMaxResults();
-                        dialogMaxRes.ShowDialog();
+                        DialogResult dialogMaxResResult = DialogResult.OK;
+                        Invoke((Action)delegate ()
+                        {
+                            using (DialogMaxResults dialogMaxRes = new DialogMaxResults()) { dialogMaxResResult = dialogMaxRes.ShowDialog(this); }
+                        });
 
-                        if (dialogMaxRes.DialogResult == DialogResult.Cancel)
+                        if (dialogMaxResResult == DialogResult.Cancel)
                         {
                             Invoke((Action)delegate ()
                             {
@@ -153,7 +157,18 @@ namespace DocumentViewer
                         comBoxSearch.Focus();
                         Application.UseWaitCursor = false;
                     });
-                });
+                } catch {
+                    //Fehler im Such-Thread: Suchfeld wieder freigeben, statt die Anwendung zu beenden
+                    if (IsHandleCreated)
+                    {
+                        Invoke((Action)delegate ()
+                        {
+                            comBoxSearch.Enabled = true;
+                            Application.UseWaitCursor = false;
+                            MessageBox.Show("Suche konnte aufgrund eines Fehlers nicht ausgeführt werden (error 11)\nBitte wenden Sie sich an Ihren IT- oder EDV - Ansprechpartner!");
+                        });
+                    }
+                } });
                 searchThread.Start();
             }
             catch
@@ -350,6 +365,8 @@ namespace DocumentViewer
         }
         public void DeleteResultsButton_Click(Object sender, EventArgs e)
         {
+            if (!comBoxSearch.Enabled)
+                return;
             DeleteResults();
         }
         public void SelectSingleComboBox_CheckedChanged(Object sender, EventArgs e)

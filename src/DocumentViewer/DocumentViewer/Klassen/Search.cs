@@ -173,7 +173,7 @@ namespace DocumentViewer.Klassen
                 searchString = "*" + userInput + "*";
             }
 
-            if (searchString.Substring(searchString.Length - 2, 1).Equals(" ")) //Adds a * at the end of the search string eg. "xx* *"
+            if (searchString.Length > 1 && searchString.Substring(searchString.Length - 2, 1).Equals(" ")) //Adds a * at the end of the search string eg. "xx* *"
             {
                 searchString = searchString.Substring(0, searchString.Length - 2) + "*";
             }
@@ -277,6 +277,7 @@ namespace DocumentViewer.Klassen
                             else
                             {
                                 notAddedAttachmentToEmail = notAddedAttachmentToEmail + selectedFiles[j].ToString() + "\n";
+                                show = true;
                             }
                         }
                         catch
@@ -369,6 +370,8 @@ namespace DocumentViewer.Klassen
 
                         };
                         printDocument.Print();
+                        printDocument.Dispose();
+                        tifFile.Dispose();
                     }
                     else
                     {
@@ -510,7 +513,7 @@ namespace DocumentViewer.Klassen
             {
                 for (int i = 0; i < results.Length; i++)
                 {
-                    if (!results[i].ToUpper().EndsWith(".PDF") && !results[i].ToUpper().EndsWith(".TIF"))
+                    if (!results[i].ToUpper().EndsWith(".PDF") && !results[i].ToUpper().EndsWith(".TIF") && !results[i].ToUpper().EndsWith(".TIFF"))
                     {
                         list1.Remove(results[i]);
                     }
@@ -522,7 +525,7 @@ namespace DocumentViewer.Klassen
             {
                 for (int i = 0; i < results.Length; i++)
                 {
-                    if (!results[i].ToUpper().EndsWith(".DXF") && !results[i].ToUpper().EndsWith(".TIF"))
+                    if (!results[i].ToUpper().EndsWith(".DXF") && !results[i].ToUpper().EndsWith(".TIF") && !results[i].ToUpper().EndsWith(".TIFF"))
                     {
                         list1.Remove(results[i]);
                     }
@@ -534,7 +537,7 @@ namespace DocumentViewer.Klassen
             {
                 for (int i = 0; i < results.Length; i++)
                 {
-                    if (!results[i].ToUpper().EndsWith(".DXF") && !results[i].ToUpper().EndsWith(".TIF") && !results[i].ToUpper().EndsWith(".PDF"))
+                    if (!results[i].ToUpper().EndsWith(".DXF") && !results[i].ToUpper().EndsWith(".TIF") && !results[i].ToUpper().EndsWith(".TIFF") && !results[i].ToUpper().EndsWith(".PDF"))
                     {
                         list1.Remove(results[i]);
                     }
@@ -665,7 +668,7 @@ namespace DocumentViewer.Klassen
             if (originalFiles.Count == 0) { MessageBox.Show("Bitte wählen Sie zuvor Dokumente aus"); return; }
             try
             {
-                FolderBrowserDialog folderBrowser = new FolderBrowserDialog();
+                using (FolderBrowserDialog folderBrowser = new FolderBrowserDialog())
                 if (folderBrowser.ShowDialog() == DialogResult.OK)
                 {
                     string[] splittedFolderPath;
@@ -680,7 +683,7 @@ namespace DocumentViewer.Klassen
                     for (int i = 0; i < originalFiles.Count; i++)
                     {
                         String save = folderBrowser.SelectedPath + Path.DirectorySeparatorChar + fileNames[i];
-                        File.Copy(originalFiles[i].ToString(), save);
+                        File.Copy(originalFiles[i].ToString(), save, true);
                     }
 
                 }
