@@ -20,12 +20,12 @@ namespace DocumentViewer.Klassen
             int sortedLength = 0;
             int length = 0;
             int numbersLength = 0;
-            String[] sortedNumbers = new String[500];
             String[] resultNumbers = new String[500];
 
 
 
             String[] splittedNumbers = Regex.Split(input, "\r\n");
+            String[] sortedNumbers = new String[splittedNumbers.Length];
             SapImport.quantityOfResults = splittedNumbers.Length;
             UserControlSapImport.nameOfImportfile = "Dokumente";
 
@@ -42,7 +42,7 @@ namespace DocumentViewer.Klassen
                     number3_1 = splittedNumbers[length].IndexOf("_");
                     number4_1 = splittedNumbers[length].IndexOf("-");
 
-                    if (number1_1 > 0 &&
+                    if (number1_1 > 1 && number1_1 + 6 <= splittedNumbers[length].Length &&
                         !splittedNumbers[length].Substring(number1_1 - 2, 1).Equals(" ") &&
                         int.TryParse(splittedNumbers[length].Substring(number1_1 - 2, 2), out int number1_2) &&
                         int.TryParse(splittedNumbers[length].Substring(number1_1 + 1, 5), out int number1_3))
@@ -51,7 +51,7 @@ namespace DocumentViewer.Klassen
                         output = sortedNumbers[sortedLength].Substring(number1_1 - 2, 8);
                         sortedLength++;
                     }
-                    else if (number2_1 > 0 &&
+                    else if (number2_1 > 1 && number2_1 + 6 <= splittedNumbers[length].Length &&
                             !splittedNumbers[length].Substring(number2_1 - 2, 1).Equals(" ") &&
                             int.TryParse(splittedNumbers[length].Substring(number2_1 - 2, 2), out int number2_2) &&
                             int.TryParse(splittedNumbers[length].Substring(number2_1 + 1, 5), out int number2_3))
@@ -60,7 +60,7 @@ namespace DocumentViewer.Klassen
                         output = sortedNumbers[sortedLength].Substring(number2_1 - 2, 8);
                         sortedLength++;
                     }
-                    else if (number3_1 > 0 &&
+                    else if (number3_1 > 1 && number3_1 + 6 <= splittedNumbers[length].Length &&
                             !splittedNumbers[length].Substring(number3_1 - 2, 1).Equals(" ") &&
                             int.TryParse(splittedNumbers[length].Substring(number3_1 - 2, 2), out int number3_2) &&
                             int.TryParse(splittedNumbers[length].Substring(number3_1 + 1, 5), out int number3_3))
@@ -69,7 +69,7 @@ namespace DocumentViewer.Klassen
                         output = sortedNumbers[sortedLength].Substring(number3_1 - 2, 8);
                         sortedLength++;
                     }
-                    else if (number4_1 > 0 &&
+                    else if (number4_1 > 1 && number4_1 + 6 <= splittedNumbers[length].Length &&
                             !splittedNumbers[length].Substring(number4_1 - 2, 1).Equals(" ") &&
                             int.TryParse(splittedNumbers[length].Substring(number4_1 - 2, 2), out int number4_2) &&
                             int.TryParse(splittedNumbers[length].Substring(number4_1 + 1, 5), out int number4_3))
@@ -82,6 +82,7 @@ namespace DocumentViewer.Klassen
 
                     foreach (string num in resultNumbers)
                     {
+                        if (output.Length == 0) { break; }
                         if (num == null) { resultNumbers[numbersLength] = output; numbersLength++; break; }
                         if (num.Equals(output)) { break; }
                     }

@@ -233,7 +233,10 @@ namespace DocumentViewer
                         continue;
                     }
                     string result = Klassen.Search.ModifyUserInput(stringToSearch, searchOnePath, out var hasLevel, out searchOnePath);
-                    searchInputForTextBox[searchedFilePath.Count] = stringToSearch;
+                    if (searchedFilePath.Count < maxNumberOfResults)
+                    {
+                        searchInputForTextBox[searchedFilePath.Count] = stringToSearch;
+                    }
                     searchedMaterials++;
                     Invoke((Delegate)(Action)delegate
                     {
@@ -284,7 +287,7 @@ namespace DocumentViewer
                         Invoke((Delegate)(Action)delegate
                         {
                             panelResultOfSearch.VerticalScroll.Value = panelResultOfSearch.VerticalScroll.Minimum;
-                            for (int l = lengthOfArrayListBeforeActualeSearch; l < searchedFilePath.Count; l++)
+                            for (int l = lengthOfArrayListBeforeActualeSearch; l < searchedFilePath.Count && l < maxNumberOfResults; l++)
                             {
                                 CreateNewResultLine(l, yPos2, array7[l - lengthOfArrayListBeforeActualeSearch], stringToSearch);
                                 yPos2 += 26;
@@ -354,6 +357,13 @@ namespace DocumentViewer
             Klassen.Search.DeleteResults(btnResultOfSearch, btnPrint, cbResultOfSearch, out btnResultOfSearch, out btnPrint, out cbResultOfSearch, out var _, out var _, out selectedFiles);
             TextBox[] array = tbSearchedStrings;
             foreach (TextBox textBox in array)
+            {
+                if (textBox != null)
+                {
+                    textBox.Dispose();
+                }
+            }
+            foreach (TextBox textBox in tbNumberOfPrints)
             {
                 if (textBox != null)
                 {
@@ -464,7 +474,7 @@ namespace DocumentViewer
             if (Settings.Default.showPrintNumberSap)
             {
                 int num = 0;
-                int num2 = int.Parse(tbNumberOfPrints[index].Text);
+                int.TryParse(tbNumberOfPrints[index].Text, out int num2);
                 for (int i = 0; i < selectedFiles.Count; i++)
                 {
                     if (selectedFiles[i].Equals(searchedFilePath[index]))
@@ -614,6 +624,7 @@ namespace DocumentViewer
             buttonClipboard.Enabled = enable;
             buttonAdditionalMaterial.Enabled = enable;
             buttonFilterReset.Enabled = enable;
+            btnDeleteResults.Enabled = enable;
         }
 
         private void textBoxSearchInImport_TextChanged(object sender, EventArgs e)
