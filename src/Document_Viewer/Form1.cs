@@ -206,10 +206,20 @@ namespace DocumentViewer
                 ipAddress = "203.0.113.10";
             }
             
-            Ping ping = new Ping();
-            PingReply pingReply = ping.Send(ipAddress, 200);
-            ErrorLog.WriteEntry("Ping an IP: " + ipAddress + " Status: " + pingReply.Status.ToString());
-            return pingReply.Status == IPStatus.Success;
+            try
+            {
+                using (Ping ping = new Ping())
+                {
+                    PingReply pingReply = ping.Send(ipAddress, 200);
+                    ErrorLog.WriteEntry("Ping an IP: " + ipAddress + " Status: " + pingReply.Status.ToString());
+                    return pingReply.Status == IPStatus.Success;
+                }
+            }
+            catch
+            {
+                //Adresse leer oder nicht auflösbar: wie nicht erreichbar behandeln
+                return false;
+            }
         }
 
         private void HmiSmall()
@@ -410,6 +420,7 @@ namespace DocumentViewer
             buttonManual.BackColor = Colors.buttonUnmarked;
             buttonSettings.BackColor = Colors.buttonUnmarked;
             buttonAbout.BackColor = Colors.buttonUnmarked;
+            buttonWelviraProducts.BackColor = Color.FromArgb(70, 70, 70); //eigene Farbe wie im Designer
             //Font im Navbar wird zurückgesetzt
             buttonSearch.Font = new Font("Century Gothic", 11.25f, FontStyle.Regular);
             buttonSearch2.Font = new Font("Century Gothic", 11.25f, FontStyle.Regular);
@@ -457,7 +468,8 @@ namespace DocumentViewer
                     buttonAbout.Font = new Font("Century Gothic", 11.25f, FontStyle.Bold);
                     break;
                 case 40:
-                    userControlWelviraProducts1.Visible = false;
+                    userControlWelviraProducts1.Visible = true;
+                    buttonWelviraProducts.BackColor = Colors.buttonMarked;
                     break;
                 default:
                     break;
