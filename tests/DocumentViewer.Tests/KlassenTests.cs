@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -68,9 +69,28 @@ namespace DocumentViewer.Tests
         }
 
         [Fact]
+        public void StartLocksTheProgramWhenTheServerAddressCannotBeResolved()
+        {
+            Settings.Default.IpAdressSaved = "nichtda.invalid";
+            try
+            {
+                List<string> messages = Screen.Messages(() => new Form1());
+                Assert.StartsWith("Server im Netzwerk unter IP-Adresse (nichtda.invalid) nicht erreichbar.", messages[0]);
+                Assert.Equal("DEMO - Serververbindung fehlgeschlagen", Form1.licenceName);
+                Assert.Equal(20, Form1.currentTab);
+            }
+            finally
+            {
+                //die Suchmasken in Form1 speichern die Einstellungen: die Adresse auch dort zurücksetzen
+                Settings.Default.IpAdressSaved = "127.0.0.1";
+                Settings.Default.Save();
+            }
+        }
+
+        [Fact]
         public void ClipboardTextGivesEachMaterialNumberOnce()
         {
-            string[] numbers = SapImport.nummerSuche("Material:    20.01005\tBild\t12.07.2019\r\nMaterial:    26,03029\tSeite 1\t21.11.2018\r\nMaterial:    20.01005\tGrafik\t12.07.2019\r\nMaterial:    ohne Nummer");
+            string[] numbers = SapImport.nummerSuche("Material:    20.01005\tBild\t12.07.2019\r\nMaterial:    26,03029\tSeite 1\t21.11.2018\r\nMaterial:    20.01005\tGrafik\t12.07.2019\r\nMaterial:    ohne Nummer\r\nGewicht 12.5\r\n1,5 m Kabel");
             Assert.Equal(new[] { "20.01005", "26,03029" }, numbers.Where(number => !string.IsNullOrEmpty(number)));
         }
 
@@ -78,6 +98,7 @@ namespace DocumentViewer.Tests
         public void MailOpensInOutlookWithTheSelectedFiles()
         {
             string file = Screen.TempFolder("12.34567_00.pdf") + "12.34567_00.pdf";
+            string missing = Path.GetDirectoryName(file) + Path.DirectorySeparatorChar + "12.34567_10.pdf";
             StringWriter composeWindow = new StringWriter();
             TextWriter console = Console.Out;
             Process outlook = StartStandIn("OUTLOOK");
@@ -86,7 +107,8 @@ namespace DocumentViewer.Tests
                 Screen.PumpUntil(() => Process.GetProcessesByName("OUTLOOK").Length > 0);
                 Form1.licencedLevel = 2;
                 Console.SetOut(composeWindow);
-                Search.AddAttachmentToMail(new ArrayList { file }, "Dokumente");
+                Assert.Equal(new[] { "Folgende Dateien konnten leider nicht gefunden werden und wurden daher nicht angehängt:\n" + missing + "\n" },
+                    Screen.Messages(() => Search.AddAttachmentToMail(new ArrayList { file, missing }, "Dokumente")));
             }
             finally
             {

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -55,6 +57,26 @@ namespace DocumentViewer.Tests
         public static string[] ResultLines(Control screen)
         {
             return Find<Panel>(screen, "panelResultOfSearch").Controls.OfType<Button>().Where(line => line.Text.Length > 0).OrderBy(line => line.Top).Select(line => line.Text).ToArray();
+        }
+
+        //führt action aus, schließt dabei jede Meldung (MessageBox, unter Mono ein eigenes Fenster) und gibt ihre Texte zurück
+        public static List<string> Messages(Action action)
+        {
+            List<string> messages = new List<string>();
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm").ToArray())
+                    {
+                        messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return messages;
         }
 
         //legt einen Ordner mit leeren Dateien an (Pfade mit / für Unterordner) und gibt ihn mit Trennzeichen am Ende zurück

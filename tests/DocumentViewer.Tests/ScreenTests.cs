@@ -78,13 +78,17 @@ namespace DocumentViewer.Tests
         [Fact]
         public void AnleitungenKeepOnlyTheChosenLanguage()
         {
-            Settings.Default.manualPath = Screen.TempFolder("12.34567DE_Anleitung.pdf", "12.34567EN_Manual.pdf");
+            Settings.Default.manualPath = Screen.TempFolder("12.34567DE_Anleitung.pdf", "12.34567EN_Manual.pdf", "34567.pdf");
             Form1.currentTab = 16;
             UserControlManualSearch screen = Screen.Show(new UserControlManualSearch());
             Screen.Find<TextBox>(screen, "textBoxLanguage").Text = "DE";
 
             Screen.Search(screen, "12.34567");
             Assert.Equal(new[] { "12.34567 - Anzahl Ergebnisse: 1", "12.34567DE_Anleitung.pdf" }, Screen.ResultLines(screen));
+
+            //ein Name ohne Sprachkennung (kürzer als zehn Zeichen) fällt heraus
+            Assert.Empty(Screen.Messages(() => Screen.Search(screen, "34567")));
+            Assert.Contains("34567 - Anzahl Ergebnisse: 1", Screen.ResultLines(screen));
         }
 
         [Fact]
@@ -108,6 +112,36 @@ namespace DocumentViewer.Tests
             Screen.Find<CheckBox>(screen, "checkBoxPdf").Checked = true;
             Screen.Click(screen, "buttonFilterOk");
             Assert.Equal(new[] { "12.34567_00.pdf" }, Screen.ResultLines(screen));
+        }
+
+        [Fact]
+        public void StuecklisteShowsAtMostFiveHundredDocumentsAndTakesAnyPrintCount()
+        {
+            Settings.Default.folderPath = Screen.TempFolder(Enumerable.Range(0, 501).Select(i => "12/34/12.34567_" + i.ToString("000") + ".pdf").ToArray());
+            Settings.Default.filePathSapImport = Screen.TempFolder();
+            File.WriteAllText(Settings.Default.filePathSapImport + "12_Pumpe.txt", "Material:    12.34567\tBild\t12.07.2019\r\n");
+            Settings.Default.showPrintNumberSap = true;
+            try
+            {
+                Form1.currentTab = 10;
+                UserControlSapImport screen = Screen.Show(new UserControlSapImport(new UserControlSearch(), new Button(), new Button()));
+                screen.comboBoxFileSearch.Text = "12_Pumpe.txt";
+                Screen.Click(screen, "buttonFileImport");
+                Assert.Equal(500, Screen.ResultLines(screen).Length);
+
+                //ein geleertes Feld für die Anzahl Drucke, dann die Datei auswählen und die Anzahl eintragen
+                Panel panel = Screen.Find<Panel>(screen, "panelResultOfSearch");
+                TextBox numberOfPrints = panel.Controls.OfType<TextBox>().First(box => box.Name == "0");
+                numberOfPrints.Text = "";
+                panel.Controls.OfType<CheckBox>().First(box => box.Name == "0").Checked = true;
+                numberOfPrints.Text = "2";
+                ArrayList selection = (ArrayList)typeof(UserControlSapImport).GetField("selectedFiles", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
+                Assert.Equal(2, selection.Count);
+            }
+            finally
+            {
+                Settings.Default.showPrintNumberSap = false;
+            }
         }
     }
 }
