@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using System.Drawing;
@@ -355,15 +356,8 @@ namespace DocumentViewer
         public void DeleteResults()
         {
             Klassen.Search.DeleteResults(btnResultOfSearch, btnPrint, cbResultOfSearch, out btnResultOfSearch, out btnPrint, out cbResultOfSearch, out var _, out var _, out selectedFiles);
-            TextBox[] array = tbSearchedStrings;
+            TextBox[] array = tbSearchedStrings.Concat(tbNumberOfPrints).ToArray();
             foreach (TextBox textBox in array)
-            {
-                if (textBox != null)
-                {
-                    textBox.Dispose();
-                }
-            }
-            foreach (TextBox textBox in tbNumberOfPrints)
             {
                 if (textBox != null)
                 {
