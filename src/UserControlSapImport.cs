@@ -28,19 +28,17 @@ namespace DocumentViewer
 
         private readonly UserControlSearch userControlSearch;
 
-        private readonly UserControlSapImport userControlSapImport;
-
         private string searchOnePath = "";
 
-        private Button[] btnResultOfSearch = new Button[500];
+        private Button[] btnResultOfSearch = new Button[maxNumberOfResults];
 
-        private Button[] btnPrint = new Button[500];
+        private Button[] btnPrint = new Button[maxNumberOfResults];
 
-        private CheckBox[] cbResultOfSearch = new CheckBox[500];
+        private CheckBox[] cbResultOfSearch = new CheckBox[maxNumberOfResults];
 
-        private TextBox[] tbSearchedStrings = new TextBox[500];
+        private TextBox[] tbSearchedStrings = new TextBox[maxNumberOfResults];
 
-        private readonly TextBox[] tbNumberOfPrints = new TextBox[500];
+        private readonly TextBox[] tbNumberOfPrints = new TextBox[maxNumberOfResults];
 
         private ArrayList searchedFilePath = new ArrayList();
 
@@ -55,8 +53,6 @@ namespace DocumentViewer
         private int searchedMaterials = 0;
 
         private bool fileImport = false;
-
-        private static readonly int calculationOfProgress = 0;
 
         private IContainer components = null;
 
@@ -76,7 +72,7 @@ namespace DocumentViewer
 
         private CheckBox checkBoxSelectAll;
 
-        private string[] uebergabeZurSucheGlobal = new string[500];
+        private string[] uebergabeZurSucheGlobal = new string[maxNumberOfResults];
 
         private Panel panelResultOfSearch;
 
@@ -84,7 +80,7 @@ namespace DocumentViewer
 
         private PictureBox pictureBox1;
 
-        private string[] searchInputForTextBox = new string[500];
+        private string[] searchInputForTextBox = new string[maxNumberOfResults];
 
         private Label labelSearchedMaterials;
 
@@ -145,20 +141,20 @@ namespace DocumentViewer
 
         private void AddFilesComboBox()
         {
-            string text = Settings.Default.filePathSapImport;
+            string importPath = Settings.Default.filePathSapImport;
             try
             {
-                string[] files = Directory.GetFiles(text, "*", SearchOption.TopDirectoryOnly);
+                string[] files = Directory.GetFiles(importPath, "*", SearchOption.TopDirectoryOnly);
                 comboBoxFileSearch.Items.Clear();
-                string[] array;
-                foreach (string text2 in files)
+                string[] splittedPath;
+                foreach (string file in files)
                 {
-                    if (text2.ToUpper().EndsWith(".TXT"))
+                    if (file.ToUpper().EndsWith(".TXT"))
                     {
-                        array = text2.Split('\\', '/');
-                        if (int.TryParse(array[array.Length - 1].Substring(0, 2), out var result))
+                        splittedPath = file.Split('\\', '/');
+                        if (int.TryParse(splittedPath[splittedPath.Length - 1].Substring(0, 2), out _))
                         {
-                            comboBoxFileSearch.Items.Add(array[array.Length - 1]);
+                            comboBoxFileSearch.Items.Add(splittedPath[splittedPath.Length - 1]);
                         }
                     }
                 }
@@ -176,7 +172,6 @@ namespace DocumentViewer
 
         public void Search(string[] arrayUserInput, string searchFileExtension)
         {
-            int numberOfResultsForDisplay = 0;
             string[] foundResultsWinSearch = null;
             int foundResultsWinSearchLength = 0;
             DeleteResults();
@@ -187,22 +182,20 @@ namespace DocumentViewer
             textBoxNotFoundFiles.Text = "";
             new Thread((ThreadStart)delegate
             {
-                int num = 0;
-                int yPos2 = 20;
-                int lengthOfArrayListBeforeActualeSearch2 = 0;
+                int position = 0;
+                int yPos = 20;
                 numberNotFoundedMaterials = 0;
                 searchedMaterials = 0;
-                string[] array6 = arrayUserInput;
-                foreach (string stringToSearch in array6)
+                foreach (string stringToSearch in arrayUserInput)
                 {
                     Application.UseWaitCursor = true;
                     searchOnePath = Settings.Default.folderPath;
-                    num++;
+                    position++;
                     if (stringToSearch == null)
                     {
-                        if (num == 1)
+                        if (position == 1)
                         {
-                            Invoke((Delegate)(Action)delegate
+                            Invoke((Action)delegate
                             {
                                 MessageBox.Show("Es konnte leider kein Material gefunden werden");
                                 Application.UseWaitCursor = false;
@@ -210,10 +203,10 @@ namespace DocumentViewer
                             });
                             return;
                         }
-                        if (num == arrayUserInput.Length && filesNotFoundSAP.Count > 0)
+                        if (position == arrayUserInput.Length && filesNotFoundSAP.Count > 0)
                         {
                             string showFilesNotFoundInMessage = "";
-                            if (searchedFilePath.Count >= 500)
+                            if (searchedFilePath.Count >= maxNumberOfResults)
                             {
                                 MessageBox.Show("Achtung! Anzahl Ergebnisse überschreitet die maxamial anzeigbaren Suchergebnisse!\n Möglicherweiße wird dadurch ihr System verlangsamt!\n\n");
                             }
@@ -221,7 +214,7 @@ namespace DocumentViewer
                             {
                                 showFilesNotFoundInMessage = showFilesNotFoundInMessage + item + "\r\n";
                             }
-                            Invoke((Delegate)(Action)delegate
+                            Invoke((Action)delegate
                             {
                                 textBoxNotFoundFiles.Text = showFilesNotFoundInMessage;
                             });
@@ -233,17 +226,17 @@ namespace DocumentViewer
                     {
                         continue;
                     }
-                    string result = Klassen.Search.ModifyUserInput(stringToSearch, searchOnePath, out var hasLevel, out searchOnePath);
+                    string result = Klassen.Search.ModifyUserInput(stringToSearch, searchOnePath, out _, out searchOnePath);
                     if (searchedFilePath.Count < maxNumberOfResults)
                     {
                         searchInputForTextBox[searchedFilePath.Count] = stringToSearch;
                     }
                     searchedMaterials++;
-                    Invoke((Delegate)(Action)delegate
+                    Invoke((Action)delegate
                     {
                         textBoxSearchedMaterials.Text = textBoxSearchedMaterials.Text + stringToSearch + "\r\n";
                     });
-                    Invoke((Delegate)(Action)delegate
+                    Invoke((Action)delegate
                     {
                         panelResultOfSearch.Visible = false;
                     });
@@ -256,47 +249,46 @@ namespace DocumentViewer
                     }
                     else
                     {
-                        string[] array7 = Klassen.Search.DeleteUnusedResults(foundResultsWinSearch, searchFileExtension);
-                        string[] array8 = Klassen.Search.DeleteUnusedResults(foundResultsWinSearch, searchFileExtension);
-                        if (array7 == null)
+                        string[] foundFileNames = Klassen.Search.DeleteUnusedResults(foundResultsWinSearch, searchFileExtension);
+                        string[] foundFilePaths = Klassen.Search.DeleteUnusedResults(foundResultsWinSearch, searchFileExtension);
+                        if (foundFileNames == null)
                         {
-                            Invoke((Delegate)(Action)delegate
+                            Invoke((Action)delegate
                             {
                                 Application.UseWaitCursor = false;
                                 buttonEnabled(enable: true);
                             });
                             return;
                         }
-                        foundResultsWinSearchLength = array8.Length;
-                        numberOfResultsForDisplay = array7.Length;
-                        for (int j = 0; j < array7.Length; j++)
+                        foundResultsWinSearchLength = foundFilePaths.Length;
+                        for (int j = 0; j < foundFileNames.Length; j++)
                         {
-                            string[] array = array7[j].Split('/');
-                            string[] array2 = array[array.Length - 1].Split('\\');
-                            array7[j] = array2[array2.Length - 1];
+                            string[] splittedPath = foundFileNames[j].Split('/');
+                            string[] splittedFileName = splittedPath[splittedPath.Length - 1].Split('\\');
+                            foundFileNames[j] = splittedFileName[splittedFileName.Length - 1];
                         }
-                        int lengthOfArrayListBeforeActualeSearch = (lengthOfArrayListBeforeActualeSearch2 = searchedFilePath.Count);
+                        int lengthOfArrayListBeforeActualeSearch = searchedFilePath.Count;
                         for (int k = 0; k < foundResultsWinSearchLength; k++)
                         {
-                            searchedFileName.Add(array7[k]);
-                            searchedFilePath.Add(array8[k]);
+                            searchedFileName.Add(foundFileNames[k]);
+                            searchedFilePath.Add(foundFilePaths[k]);
                         }
-                        if (lengthOfArrayListBeforeActualeSearch >= 500)
+                        if (lengthOfArrayListBeforeActualeSearch >= maxNumberOfResults)
                         {
-                            lengthOfArrayListBeforeActualeSearch = 500;
+                            lengthOfArrayListBeforeActualeSearch = maxNumberOfResults;
                         }
-                        Invoke((Delegate)(Action)delegate
+                        Invoke((Action)delegate
                         {
                             panelResultOfSearch.VerticalScroll.Value = panelResultOfSearch.VerticalScroll.Minimum;
                             for (int l = lengthOfArrayListBeforeActualeSearch; l < searchedFilePath.Count && l < maxNumberOfResults; l++)
                             {
-                                CreateNewResultLine(l, yPos2, array7[l - lengthOfArrayListBeforeActualeSearch], stringToSearch);
-                                yPos2 += 26;
+                                CreateNewResultLine(l, yPos, foundFileNames[l - lengthOfArrayListBeforeActualeSearch], stringToSearch);
+                                yPos += 26;
                             }
                         });
                     }
                 }
-                Invoke((Delegate)(Action)delegate
+                Invoke((Action)delegate
                 {
                     Application.UseWaitCursor = false;
                     panelResultOfSearch.Visible = true;
@@ -313,12 +305,12 @@ namespace DocumentViewer
             btnPrint[index] = new Button();
             cbResultOfSearch[index] = new CheckBox();
             tbNumberOfPrints[index] = new TextBox();
-            int searchResults = 670;
+            int widthPanel = 670;
             if (Settings.Default.showPrintNumberSap)
             {
-                searchResults = 650;
+                widthPanel = 650;
             }
-            Klassen.Search.newResultLine(cbResultOfSearch[index], btnResultOfSearch[index], btnPrint[index], linePos, 75, searchResults);
+            Klassen.Search.newResultLine(cbResultOfSearch[index], btnResultOfSearch[index], btnPrint[index], linePos, 75, widthPanel);
             if (panelResultOfSearch.VerticalScroll.Visible)
             {
                 btnResultOfSearch[index].Width -= 17;
@@ -356,21 +348,20 @@ namespace DocumentViewer
         public void DeleteResults()
         {
             Klassen.Search.DeleteResults(btnResultOfSearch, btnPrint, cbResultOfSearch, out btnResultOfSearch, out btnPrint, out cbResultOfSearch, out var _, out var _, out selectedFiles);
-            TextBox[] array = tbSearchedStrings.Concat(tbNumberOfPrints).ToArray();
-            foreach (TextBox textBox in array)
+            foreach (TextBox textBox in tbSearchedStrings.Concat(tbNumberOfPrints))
             {
                 if (textBox != null)
                 {
                     textBox.Dispose();
                 }
             }
-            btnResultOfSearch = new Button[500];
-            btnPrint = new Button[500];
-            cbResultOfSearch = new CheckBox[500];
+            btnResultOfSearch = new Button[maxNumberOfResults];
+            btnPrint = new Button[maxNumberOfResults];
+            cbResultOfSearch = new CheckBox[maxNumberOfResults];
             searchedFilePath = new ArrayList();
             searchedFileName = new ArrayList();
-            searchInputForTextBox = new string[500];
-            tbSearchedStrings = new TextBox[500];
+            searchInputForTextBox = new string[maxNumberOfResults];
+            tbSearchedStrings = new TextBox[maxNumberOfResults];
         }
 
         public void SelectAllComboBoxes(bool addFiles)
@@ -399,7 +390,7 @@ namespace DocumentViewer
         {
             fileImport = false;
             buttonEnabled(enable: false);
-            string[] uebergabeZurSuche = new string[500];
+            string[] uebergabeZurSuche = new string[maxNumberOfResults];
             string clipboard = Clipboard.GetText(TextDataFormat.UnicodeText);
             Thread thread = new Thread((ThreadStart)delegate
             {
@@ -420,24 +411,24 @@ namespace DocumentViewer
 
         public void OpenButton_click(object sender, EventArgs e)
         {
-            int sender2 = int.Parse(((Button)sender).Name);
-            Klassen.Search.StartProcess((string)searchedFilePath[sender2]);
+            int index = int.Parse(((Button)sender).Name);
+            Klassen.Search.StartProcess((string)searchedFilePath[index]);
         }
 
         public void PrintButton_click(object sender, EventArgs e)
         {
-            int sender2 = int.Parse(((Button)sender).Name);
-            Klassen.Search.PrintSingleFile((string)searchedFilePath[sender2]);
+            int index = int.Parse(((Button)sender).Name);
+            Klassen.Search.PrintSingleFile((string)searchedFilePath[index]);
         }
 
         private void btnSendMail_Click(object sender, EventArgs e)
         {
-            string text = Settings.Default.filePathSapImport + fileImportFilename;
+            string importFile = Settings.Default.filePathSapImport + fileImportFilename;
             try
             {
                 if (fileImport)
                 {
-                    selectedFiles.Add(text);
+                    selectedFiles.Add(importFile);
                 }
             }
             catch
@@ -448,7 +439,7 @@ namespace DocumentViewer
             {
                 if (fileImport)
                 {
-                    selectedFiles.Remove(text);
+                    selectedFiles.Remove(importFile);
                 }
             }
             catch
@@ -467,31 +458,31 @@ namespace DocumentViewer
             int index = int.Parse(checkBox.Name);
             if (Settings.Default.showPrintNumberSap)
             {
-                int num = 0;
-                int.TryParse(tbNumberOfPrints[index].Text, out int num2);
+                int numberOfSelected = 0;
+                int.TryParse(tbNumberOfPrints[index].Text, out int numberOfPrints);
                 for (int i = 0; i < selectedFiles.Count; i++)
                 {
                     if (selectedFiles[i].Equals(searchedFilePath[index]))
                     {
-                        num++;
+                        numberOfSelected++;
                     }
                 }
-                while (num != num2)
+                while (numberOfSelected != numberOfPrints)
                 {
-                    if (num > num2)
+                    if (numberOfSelected > numberOfPrints)
                     {
                         selectedFiles.Remove(searchedFilePath[index]);
-                        num--;
+                        numberOfSelected--;
                     }
-                    else if (num < num2)
+                    else if (numberOfSelected < numberOfPrints)
                     {
                         selectedFiles.Add(searchedFilePath[index]);
-                        num++;
+                        numberOfSelected++;
                     }
                 }
                 if (!checkBox.Checked)
                 {
-                    for (; num != 0; num--)
+                    for (; numberOfSelected != 0; numberOfSelected--)
                     {
                         selectedFiles.Remove(searchedFilePath[index]);
                     }
@@ -591,17 +582,17 @@ namespace DocumentViewer
         private void buttonAdditionalMaterial_Click(object sender, EventArgs e)
         {
             buttonEnabled(enable: false);
-            string[] array = Regex.Split(textBoxadditionalMaterial.Text, "\r\n");
-            int num = 0;
-            if (array[num] != null && array.Length > num)
+            string[] additionalMaterials = Regex.Split(textBoxadditionalMaterial.Text, "\r\n");
+            int materialIndex = 0;
+            if (additionalMaterials[materialIndex] != null && additionalMaterials.Length > materialIndex)
             {
-                for (int i = 0; i < 500; i++)
+                for (int i = 0; i < maxNumberOfResults; i++)
                 {
                     if (uebergabeZurSucheGlobal[i] == null)
                     {
-                        uebergabeZurSucheGlobal[i] = array[num];
-                        num++;
-                        if (array.Length <= num)
+                        uebergabeZurSucheGlobal[i] = additionalMaterials[materialIndex];
+                        materialIndex++;
+                        if (additionalMaterials.Length <= materialIndex)
                         {
                             break;
                         }
@@ -684,35 +675,34 @@ namespace DocumentViewer
         private void TextBoxNumberOfPrints_TextChanged(object sender, EventArgs e)
         {
             TextBox textBox = sender as TextBox;
-            int num = int.Parse(textBox.Name);
-            int num2 = 0;
-            int num3;
-            if (!int.TryParse(textBox.Text, out num3))
+            int index = int.Parse(textBox.Name);
+            int numberOfSelected = 0;
+            if (!int.TryParse(textBox.Text, out int numberOfPrints))
             {
                 return;
             }
-            if (!cbResultOfSearch[num].Checked)
+            if (!cbResultOfSearch[index].Checked)
             {
                 return;
             }
             for (int i = 0; i < selectedFiles.Count; i++)
             {
-                if (selectedFiles[i].Equals(searchedFilePath[num]))
+                if (selectedFiles[i].Equals(searchedFilePath[index]))
                 {
-                    num2++;
+                    numberOfSelected++;
                 }
             }
-            while (num2 != num3)
+            while (numberOfSelected != numberOfPrints)
             {
-                if (num2 > num3)
+                if (numberOfSelected > numberOfPrints)
                 {
-                    selectedFiles.Remove(searchedFilePath[num]);
-                    num2--;
+                    selectedFiles.Remove(searchedFilePath[index]);
+                    numberOfSelected--;
                 }
-                else if (num2 < num3)
+                else if (numberOfSelected < numberOfPrints)
                 {
-                    selectedFiles.Add(searchedFilePath[num]);
-                    num2++;
+                    selectedFiles.Add(searchedFilePath[index]);
+                    numberOfSelected++;
                 }
             }
         }
@@ -735,7 +725,7 @@ namespace DocumentViewer
             fileImport = true;
             fileImportFilename = comboBoxFileSearch.Text;
             buttonEnabled(enable: false);
-            string[] uebergabeZurSuche = new string[500];
+            string[] uebergabeZurSuche = new string[maxNumberOfResults];
             string searchPath = Settings.Default.filePathSapImport + comboBoxFileSearch.Text;
             string line = "";
             Thread thread = new Thread((ThreadStart)delegate
