@@ -1,4 +1,3 @@
-using DocumentViewer.Klassen;
 using System;
 using System.Text.RegularExpressions;
 
@@ -18,9 +17,9 @@ namespace DocumentViewer.Klassen
         public static string[] nummerSuche(String input)
         {
             int sortedLength = 0;
-            int length = 0;
+            int lineIndex = 0;
             int numbersLength = 0;
-            String[] resultNumbers = new String[500];
+            String[] resultNumbers = new String[UserControlSapImport.maxNumberOfResults];
 
 
 
@@ -32,50 +31,50 @@ namespace DocumentViewer.Klassen
 
             foreach (string number in splittedNumbers)
             {
-                int number1_1 = 0, number2_1 = 0, number3_1 = 0, number4_1 = 0;
+                int dotPosition = 0, commaPosition = 0, underscorePosition = 0, dashPosition = 0;
                 string output = "";
 
-                if (splittedNumbers[length].Length > 7)
+                if (splittedNumbers[lineIndex].Length > 7)
                 {
-                    number1_1 = splittedNumbers[length].IndexOf(".");
-                    number2_1 = splittedNumbers[length].IndexOf(",");
-                    number3_1 = splittedNumbers[length].IndexOf("_");
-                    number4_1 = splittedNumbers[length].IndexOf("-");
+                    dotPosition = splittedNumbers[lineIndex].IndexOf(".");
+                    commaPosition = splittedNumbers[lineIndex].IndexOf(",");
+                    underscorePosition = splittedNumbers[lineIndex].IndexOf("_");
+                    dashPosition = splittedNumbers[lineIndex].IndexOf("-");
 
-                    if (number1_1 > 1 && number1_1 + 6 <= splittedNumbers[length].Length &&
-                        !splittedNumbers[length].Substring(number1_1 - 2, 1).Equals(" ") &&
-                        int.TryParse(splittedNumbers[length].Substring(number1_1 - 2, 2), out int number1_2) &&
-                        int.TryParse(splittedNumbers[length].Substring(number1_1 + 1, 5), out int number1_3))
+                    if (dotPosition > 1 && dotPosition + 6 <= splittedNumbers[lineIndex].Length &&
+                        !splittedNumbers[lineIndex].Substring(dotPosition - 2, 1).Equals(" ") &&
+                        int.TryParse(splittedNumbers[lineIndex].Substring(dotPosition - 2, 2), out _) &&
+                        int.TryParse(splittedNumbers[lineIndex].Substring(dotPosition + 1, 5), out _))
                     {
-                        sortedNumbers[sortedLength] = splittedNumbers[length];
-                        output = sortedNumbers[sortedLength].Substring(number1_1 - 2, 8);
+                        sortedNumbers[sortedLength] = splittedNumbers[lineIndex];
+                        output = sortedNumbers[sortedLength].Substring(dotPosition - 2, 8);
                         sortedLength++;
                     }
-                    else if (number2_1 > 1 && number2_1 + 6 <= splittedNumbers[length].Length &&
-                            !splittedNumbers[length].Substring(number2_1 - 2, 1).Equals(" ") &&
-                            int.TryParse(splittedNumbers[length].Substring(number2_1 - 2, 2), out int number2_2) &&
-                            int.TryParse(splittedNumbers[length].Substring(number2_1 + 1, 5), out int number2_3))
+                    else if (commaPosition > 1 && commaPosition + 6 <= splittedNumbers[lineIndex].Length &&
+                            !splittedNumbers[lineIndex].Substring(commaPosition - 2, 1).Equals(" ") &&
+                            int.TryParse(splittedNumbers[lineIndex].Substring(commaPosition - 2, 2), out _) &&
+                            int.TryParse(splittedNumbers[lineIndex].Substring(commaPosition + 1, 5), out _))
                     {
-                        sortedNumbers[sortedLength] = splittedNumbers[length];
-                        output = sortedNumbers[sortedLength].Substring(number2_1 - 2, 8);
+                        sortedNumbers[sortedLength] = splittedNumbers[lineIndex];
+                        output = sortedNumbers[sortedLength].Substring(commaPosition - 2, 8);
                         sortedLength++;
                     }
-                    else if (number3_1 > 1 && number3_1 + 6 <= splittedNumbers[length].Length &&
-                            !splittedNumbers[length].Substring(number3_1 - 2, 1).Equals(" ") &&
-                            int.TryParse(splittedNumbers[length].Substring(number3_1 - 2, 2), out int number3_2) &&
-                            int.TryParse(splittedNumbers[length].Substring(number3_1 + 1, 5), out int number3_3))
+                    else if (underscorePosition > 1 && underscorePosition + 6 <= splittedNumbers[lineIndex].Length &&
+                            !splittedNumbers[lineIndex].Substring(underscorePosition - 2, 1).Equals(" ") &&
+                            int.TryParse(splittedNumbers[lineIndex].Substring(underscorePosition - 2, 2), out _) &&
+                            int.TryParse(splittedNumbers[lineIndex].Substring(underscorePosition + 1, 5), out _))
                     {
-                        sortedNumbers[sortedLength] = splittedNumbers[length];
-                        output = sortedNumbers[sortedLength].Substring(number3_1 - 2, 8);
+                        sortedNumbers[sortedLength] = splittedNumbers[lineIndex];
+                        output = sortedNumbers[sortedLength].Substring(underscorePosition - 2, 8);
                         sortedLength++;
                     }
-                    else if (number4_1 > 1 && number4_1 + 6 <= splittedNumbers[length].Length &&
-                            !splittedNumbers[length].Substring(number4_1 - 2, 1).Equals(" ") &&
-                            int.TryParse(splittedNumbers[length].Substring(number4_1 - 2, 2), out int number4_2) &&
-                            int.TryParse(splittedNumbers[length].Substring(number4_1 + 1, 5), out int number4_3))
+                    else if (dashPosition > 1 && dashPosition + 6 <= splittedNumbers[lineIndex].Length &&
+                            !splittedNumbers[lineIndex].Substring(dashPosition - 2, 1).Equals(" ") &&
+                            int.TryParse(splittedNumbers[lineIndex].Substring(dashPosition - 2, 2), out _) &&
+                            int.TryParse(splittedNumbers[lineIndex].Substring(dashPosition + 1, 5), out _))
                     {
-                        sortedNumbers[sortedLength] = splittedNumbers[length];
-                        output = sortedNumbers[sortedLength].Substring(number4_1 - 2, 8);
+                        sortedNumbers[sortedLength] = splittedNumbers[lineIndex];
+                        output = sortedNumbers[sortedLength].Substring(dashPosition - 2, 8);
                         sortedLength++;
                     }
 
@@ -88,7 +87,7 @@ namespace DocumentViewer.Klassen
                     }
                 }
 
-                length++;
+                lineIndex++;
             }
             return resultNumbers; //return unique Numbers
 
