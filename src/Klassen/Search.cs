@@ -251,9 +251,8 @@ namespace DocumentViewer.Klassen
                 Microsoft.Office.Interop.Outlook._Application outlook;
 
                 outlook = new Microsoft.Office.Interop.Outlook.Application();
-                ((_NameSpace)outlook.GetNamespace("mapi")).Logon("user", Type.Missing, false, true);
+                outlook.GetNamespace("mapi").Logon("user", Type.Missing, false, true);
 
-                Microsoft.Office.Interop.Outlook._MailItem mail = (_MailItem)outlook.CreateItem(OlItemType.olMailItem);
                 MailItem email = outlook.CreateItem(OlItemType.olMailItem);
 
                 email.Subject = emailBetreff;
@@ -289,7 +288,7 @@ namespace DocumentViewer.Klassen
                 }
                 if (show == true) MessageBox.Show(notAddedAttachmentToEmail);
 
-                ((_MailItem)email).Display(false);
+                email.Display(false);
                 return;
             }
             catch (System.Exception ex)
@@ -311,9 +310,6 @@ namespace DocumentViewer.Klassen
 
             try
             {
-                PrinterSettings printerSettings = new PrinterSettings();
-                printerSettings.PrinterName = Settings.Default.printerPath;
-
                 foreach (string v in selectedFiles)
                 {
                     if (v.ToUpper().EndsWith(".TIF") || v.ToUpper().EndsWith(".TIFF"))
@@ -437,7 +433,7 @@ namespace DocumentViewer.Klassen
         /// <returns></returns>
         public static string[] DeleteUnusedResults(string[] results, String fileExtension = "all")
         {
-            List<string> list1 = new List<string>(results);
+            List<string> keptResults = new List<string>(results);
             if (fileExtension.Equals("all"))
             {
                 for (int i = 0; i < results.Length; i++)
@@ -454,11 +450,11 @@ namespace DocumentViewer.Klassen
                         (results[i].ToUpper().EndsWith(".TIFF")) && Settings.Default.showTif ||
                         (results[i].ToUpper().EndsWith(".MSG")) && Settings.Default.showMsg))
                     {
-                        list1.Remove(results[i]);
+                        keptResults.Remove(results[i]);
                     }
 
                 }
-                results = list1.ToArray();
+                results = keptResults.ToArray();
                 return results;
             }
             if (fileExtension.Equals(" pdf "))
@@ -467,10 +463,10 @@ namespace DocumentViewer.Klassen
                 {
                     if (!results[i].ToUpper().EndsWith(".PDF"))
                     {
-                        list1.Remove(results[i]);
+                        keptResults.Remove(results[i]);
                     }
                 }
-                results = list1.ToArray();
+                results = keptResults.ToArray();
                 return results;
             }
             if (fileExtension.Equals(" tif "))
@@ -479,10 +475,10 @@ namespace DocumentViewer.Klassen
                 {
                     if (!results[i].ToUpper().EndsWith(".TIF") && !results[i].ToUpper().EndsWith(".TIFF"))
                     {
-                        list1.Remove(results[i]);
+                        keptResults.Remove(results[i]);
                     }
                 }
-                results = list1.ToArray();
+                results = keptResults.ToArray();
                 return results;
             }
             if (fileExtension.Equals(" dxf "))
@@ -491,10 +487,10 @@ namespace DocumentViewer.Klassen
                 {
                     if (!results[i].ToUpper().EndsWith(".DXF"))
                     {
-                        list1.Remove(results[i]);
+                        keptResults.Remove(results[i]);
                     }
                 }
-                results = list1.ToArray();
+                results = keptResults.ToArray();
                 return results;
             }
             if (fileExtension.Equals(" pdf  dxf "))
@@ -503,10 +499,10 @@ namespace DocumentViewer.Klassen
                 {
                     if (!results[i].ToUpper().EndsWith(".PDF") && !results[i].ToUpper().EndsWith(".DXF"))
                     {
-                        list1.Remove(results[i]);
+                        keptResults.Remove(results[i]);
                     }
                 }
-                results = list1.ToArray();
+                results = keptResults.ToArray();
                 return results;
             }
             if (fileExtension.Equals(" pdf  tif "))
@@ -515,10 +511,10 @@ namespace DocumentViewer.Klassen
                 {
                     if (!results[i].ToUpper().EndsWith(".PDF") && !results[i].ToUpper().EndsWith(".TIF") && !results[i].ToUpper().EndsWith(".TIFF"))
                     {
-                        list1.Remove(results[i]);
+                        keptResults.Remove(results[i]);
                     }
                 }
-                results = list1.ToArray();
+                results = keptResults.ToArray();
                 return results;
             }
             if (fileExtension.Equals(" dxf  tif "))
@@ -527,10 +523,10 @@ namespace DocumentViewer.Klassen
                 {
                     if (!results[i].ToUpper().EndsWith(".DXF") && !results[i].ToUpper().EndsWith(".TIF") && !results[i].ToUpper().EndsWith(".TIFF"))
                     {
-                        list1.Remove(results[i]);
+                        keptResults.Remove(results[i]);
                     }
                 }
-                results = list1.ToArray();
+                results = keptResults.ToArray();
                 return results;
             }
             if (fileExtension.Equals(" pdf  dxf  tif "))
@@ -539,10 +535,10 @@ namespace DocumentViewer.Klassen
                 {
                     if (!results[i].ToUpper().EndsWith(".DXF") && !results[i].ToUpper().EndsWith(".TIF") && !results[i].ToUpper().EndsWith(".TIFF") && !results[i].ToUpper().EndsWith(".PDF"))
                     {
-                        list1.Remove(results[i]);
+                        keptResults.Remove(results[i]);
                     }
                 }
-                results = list1.ToArray();
+                results = keptResults.ToArray();
                 return results;
             }
             return null;
@@ -675,8 +671,8 @@ namespace DocumentViewer.Klassen
                     string[] fileNames = new string[originalFiles.Count];
                     for (int i = 0; i < originalFiles.Count; i++)
                     {
-                        var selectedInfonummer = originalFiles[i].ToString().Split('/');
-                        splittedFolderPath = selectedInfonummer.Last().Split('\\');
+                        var splittedPath = originalFiles[i].ToString().Split('/');
+                        splittedFolderPath = splittedPath.Last().Split('\\');
                         fileNames[i] = splittedFolderPath[splittedFolderPath.Length - 1];
                     }
 

@@ -24,11 +24,6 @@ namespace Microsoft.Office.Interop.Outlook
         MailItem CreateItem(OlItemType ItemType);
     }
 
-    public interface _MailItem
-    {
-        void Display(object Modal);
-    }
-
     public class Application : _Application, _NameSpace
     {
         public static void Main()
@@ -61,7 +56,7 @@ namespace Microsoft.Office.Interop.Outlook
         }
     }
 
-    public class MailItem : _MailItem
+    public class MailItem
     {
         public string Subject { get; set; }
         public OlBodyFormat BodyFormat { get; set; }
