@@ -108,9 +108,9 @@ namespace DocumentViewer
 
                     for (int i = 0; i < searchedPathShort.Length; i++) //Dateinamen extrahieren aus Ges. Pfad
                     {
-                        string[] splittedTemp = searchedPathShort[i].Split('/');
-                        string[] splittedTemp2 = splittedTemp[splittedTemp.Length - 1].Split('\\');
-                        searchedPathShort[i] = splittedTemp2[splittedTemp2.Length - 1];
+                        string[] splittedPath = searchedPathShort[i].Split('/');
+                        string[] splittedFileName = splittedPath[splittedPath.Length - 1].Split('\\');
+                        searchedPathShort[i] = splittedFileName[splittedFileName.Length - 1];
                     }
                     int lengthBeforeActualSearch = searchedFileName.Length; //vorherige gefundene Dokumente
 
@@ -219,8 +219,7 @@ namespace DocumentViewer
             try
             {
                 string strShowSerchedMsg = "";
-                string[] searchedArray = new string[8];
-                searchedArray = Properties.Settings.Default.showSearchedMsgManual.Split('♥');
+                string[] searchedArray = Properties.Settings.Default.showSearchedMsgManual.Split('♥');
                 bool alreadyInSearchedArray = false;
 
                 if (!userInput.Equals(""))
@@ -310,7 +309,7 @@ namespace DocumentViewer
             }
             if (this.panelResultOfSearch.VerticalScroll.Visible) { btnImgWidth = panelWidth - 17; }
 
-            Klassen.Search.PartingLineConfig(this.cbResultOfSearch[index], this.btnResultOfSearch[index], this.btnPrint[index], linePos, this.searchedFileName[maxSearchResults - 1 - index].Replace("_searchedByWELVIRA_", "").Substring(0), this.searchedFileName[maxSearchResults - 1 - index].EndsWith("_searchedByWELVIRA_"), 0, btnImgWidth);  //Trennlinien
+            Klassen.Search.PartingLineConfig(this.cbResultOfSearch[index], this.btnResultOfSearch[index], this.btnPrint[index], linePos, this.searchedFileName[maxSearchResults - 1 - index].Replace("_searchedByWELVIRA_", ""), this.searchedFileName[maxSearchResults - 1 - index].EndsWith("_searchedByWELVIRA_"), 0, btnImgWidth);  //Trennlinien
         }
         public void SelectAllComboBoxes(Boolean addFiles) //Alle wahlboxen anwählen
         {

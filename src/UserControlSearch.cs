@@ -96,7 +96,7 @@ namespace DocumentViewer
                     foundResultsWinSearchLength = foundResultsWinSearch?.Length ?? 0;
 
                     // Keine Ergebnisse?
-                    if (foundResultsWinSearch is null || foundResultsWinSearchLength.Equals(0) is true)
+                    if (foundResultsWinSearch is null || foundResultsWinSearchLength == 0)
                     {
                         Invoke(new Action(() => {
                             comBoxSearch.Enabled = true;
@@ -122,9 +122,9 @@ namespace DocumentViewer
                     int allFoundedFiles = foundFiles.Length;
                     for (int i = 0; i < foundFiles.Length; i++)
                     {
-                        string[] fileNameForHTML = foundFiles[i].Split('/');
-                        string[] fileNameForSearch = fileNameForHTML[fileNameForHTML.Length - 1].Split('\\');
-                        foundFiles[i] = fileNameForSearch[fileNameForSearch.Length - 1];
+                        string[] splittedPath = foundFiles[i].Split('/');
+                        string[] splittedFileName = splittedPath[splittedPath.Length - 1].Split('\\');
+                        foundFiles[i] = splittedFileName[splittedFileName.Length - 1];
                     }
 
                     // Search results for Display
@@ -252,7 +252,6 @@ namespace DocumentViewer
                 // get prev search results
                 string allSearch = "";
                 string actSearch = "";
-                string[] searchArray = new string[8];
                 if (Form1.currentTab.Equals(0) || Form1.currentTab.Equals(1))
                 {
                    actSearch = Properties.Settings.Default.showSearchedMsg;
@@ -266,7 +265,7 @@ namespace DocumentViewer
                     actSearch = Properties.Settings.Default.showSearchedMsgNL;
                 }
 
-                searchArray = actSearch.Split('♥');
+                string[] searchArray = actSearch.Split('♥');
 
                 // add actual search
                 if (!userInput.Equals(""))
@@ -396,7 +395,7 @@ namespace DocumentViewer
                 newResultRelWidthNoScroll -= 17;
             }
 
-            Klassen.Search.PartingLineConfig(cbResultOfSearch[index], btnResultOfSearch[index], btnPrint[index], linePos, searchedFileName[maxSearchResults - 1 - index].Replace("_searchedByWELVIRA_", "").Substring(0), searchedFileName[maxSearchResults - 1 - index].EndsWith("_searchedByWELVIRA_"), 0, newResultRelWidthNoScroll);
+            Klassen.Search.PartingLineConfig(cbResultOfSearch[index], btnResultOfSearch[index], btnPrint[index], linePos, searchedFileName[maxSearchResults - 1 - index].Replace("_searchedByWELVIRA_", ""), searchedFileName[maxSearchResults - 1 - index].EndsWith("_searchedByWELVIRA_"), 0, newResultRelWidthNoScroll);
         }
 
         public void SelectAllComboBoxes(bool addFiles)
