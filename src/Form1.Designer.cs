@@ -298,7 +298,7 @@ namespace DocumentViewer
             this.userControlManualSearch.AutoScroll = true;
             this.userControlManualSearch.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))));
             this.userControlManualSearch.Location = new System.Drawing.Point(0, 3);
-            this.userControlManualSearch.Name = "userControlOrderSearch";
+            this.userControlManualSearch.Name = "userControlManualSearch";
             this.userControlManualSearch.Size = new System.Drawing.Size(725, 545);
             this.userControlManualSearch.TabIndex = 3;
             // 

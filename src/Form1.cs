@@ -171,7 +171,7 @@ namespace DocumentViewer
                     }
                     else if (Program.arguments[0].ToLower().Equals("t"))
                     {
-                        var foundFiles = Search.WindowsSearch("*" + Program.arguments[1].ToString() + "*", Properties.Settings.Default.folderPath, false, false, false);
+                        var foundFiles = Search.WindowsSearch("*" + Program.arguments[1] + "*", Properties.Settings.Default.folderPath, false, false, false);
                         foreach (var item in foundFiles)
                         {
                             Search.StartProcess(item);
